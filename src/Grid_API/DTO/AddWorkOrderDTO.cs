@@ -1,0 +1,11 @@
+using BOS_UserManagementDTO;
+using System.Web;
+
+namespace Grid_API.DTO
+{
+    public class AddWorkOrderDTO
+    {
+        public WorkOrderBasicInfo basicWorkOrderInfo { get; set; }
+        public WorkOrderDTO workOrderDTO { get; set; }
+    }
+}

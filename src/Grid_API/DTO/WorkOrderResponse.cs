@@ -1,0 +1,10 @@
+using System.Web;
+
+namespace Grid_API.DTO
+{
+    public class WorkOrderResponse<T>
+    {
+        public string Message { get; set; }
+        public T Data { get; set; }
+    }
+}
