@@ -26,4 +26,10 @@ namespace Grid_API
         public string StatusText { get; set; }
         public int WorkOrderCount { get; set; }     
     }
+    public class ArtistProducts : ProductDTO
+    {
+    }
+    public class ArtistArea : AreaDTO
+    {
+    }
 }

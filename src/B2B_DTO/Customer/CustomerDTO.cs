@@ -46,6 +46,9 @@ namespace Grid_API
         public string BrokerageFirmID { get; set; }
 
     }
+    public class CustomerDetailForMail : CustomerPrimaryInfo
+    {
+    }
 
 
     public class CustomerArtistFirm

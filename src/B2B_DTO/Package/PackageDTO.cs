@@ -22,6 +22,9 @@ namespace Grid_API
         public string IsActive { get; set; }
         public string IsDeleted { get; set; }
     }
+    public class PackageProducts : ProductDTO
+    {
+    }
 
     public class PackageDetailsDTOList
     {

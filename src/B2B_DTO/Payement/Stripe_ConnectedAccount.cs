@@ -33,8 +33,8 @@ namespace Grid_API
 
     public class ConnectedAccountDetailFromStripe
     {
-        public StripeAccount account { get; set; }
-        public StripeCustomer customer { get; set; }
+        public Account account { get; set; }
+        public Customer customer { get; set; }
     }
 
 }

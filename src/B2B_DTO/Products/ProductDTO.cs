@@ -22,6 +22,9 @@ namespace Grid_API
         public List<AreaDTO> Area{ get; set; }
 
     }
+    public class ProductDetailsDTO : ProductDTO
+    {
+    }
 
     public class ProductDetailsDtoList
     {

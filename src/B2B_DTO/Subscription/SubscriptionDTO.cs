@@ -13,6 +13,9 @@ namespace Grid_API
         public string OperationType { get; set; }
      
     }
+    public class SubscriptionDetailsDTO : SubscriptionDTO
+    {
+    }
 
 
     public class SubscriptionDetailsDTOList
