@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Grid_API;
 using Grid_API.DTO;
 using Newtonsoft.Json;
 using Xunit;
