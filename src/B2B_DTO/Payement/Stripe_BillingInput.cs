@@ -1,5 +1,3 @@
-using System;
-
 namespace Grid_API
 {
     public class Stripe_BillingInput

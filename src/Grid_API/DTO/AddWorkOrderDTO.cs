@@ -1,6 +1,3 @@
-using BOS_UserManagementDTO;
-using System.Web;
-
 namespace Grid_API.DTO
 {
     public class AddWorkOrderDTO

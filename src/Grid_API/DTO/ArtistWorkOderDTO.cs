@@ -1,4 +1,3 @@
-using BOS_UserManagementDTO;
 using System.Collections.Generic;
 
 namespace Grid_API.DTO

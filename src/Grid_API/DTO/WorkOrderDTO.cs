@@ -1,6 +1,4 @@
-using BOS_UserManagementDTO;
 using System.Collections.Generic;
-using System.Web;
 
 namespace Grid_API.DTO
 {

@@ -1,5 +1,3 @@
-using System.Web;
-
 namespace Grid_API.DTO
 {
     public class WorkOrderResponse<T>
